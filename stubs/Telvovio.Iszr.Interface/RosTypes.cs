@@ -261,9 +261,9 @@ namespace Telvovio.Iszr.Interface {
 
     public partial class PravnickaOsobaStavResponse2Type : OsobaHrStavResponseAbstract2Type {
         public OsobaAgendyHrStavResponse2Type OsobaAgendy { get; set; }
-        [XmlElement("PravnickaOsoba", typeof(StatOrganPravnickaOsobaType))]
-        [XmlElement("FyzickaOsoba", typeof(StatOrganFyzickaOsobaType))]
-        [XmlElement("OsobaTextem", typeof(StatOrganOsobaTextemType))]
+        [XmlElement("StatOrganPravnickaOsoba", typeof(StatOrganPravnickaOsobaType))]
+        [XmlElement("StatOrganFyzickaOsoba", typeof(StatOrganFyzickaOsobaType))]
+        [XmlElement("StatOrganOsobaTextem", typeof(StatOrganOsobaTextemType))]
         public StatOrganZastupceStavResponse2Type[] StatutarniOrgany { get; set; }
     }
 
