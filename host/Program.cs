@@ -64,7 +64,6 @@ namespace Telvovio.SzrRos.Host {
         private static bool Spust(IGRosServices ros, string operace, string[] a) {
             OdpovedInfoType info;
             AplikacniStatusType status;
-            GDateTime cas = a.Length > 0 && operace.Contains("Zmen") ? DateTime.Parse(a[0], CultureInfo.InvariantCulture) : (GDateTime)null;
             switch (operace) {
                 case "RosCtiIco2":
                     RosCtiIco2ResponseType odpoved = ros.RosCtiIco2(Ico2(a));
@@ -81,7 +80,7 @@ namespace Telvovio.SzrRos.Host {
                     Vypis(ros.RosCtiSeznamIco2Data(SeznamIco2(a), out info, out status), info, status);
                     break;
                 case "Response2SeznamIco2":
-                    Console.WriteLine(string.Join(", ", (object[])ros.Response2SeznamIco2(ros.RosCtiSeznamIco2(SeznamIco2(a)).RosOdpoved.RosCtiSeznamIco2DataResponse)));
+                    Console.WriteLine(string.Join(", ", ros.Response2SeznamIco2(ros.RosCtiSeznamIco2(SeznamIco2(a)).RosOdpoved.RosCtiSeznamIco2DataResponse)));
                     break;
                 case "RosCtiPodleUdaju":
                     Vypis(ros.RosCtiPodleUdaju(PodleUdaju(a)));
@@ -96,19 +95,21 @@ namespace Telvovio.SzrRos.Host {
                     Vypis(ros.RosCtiPodleUdaju2Data(udaje2, out info, out status), info, status);
                     break;
                 case "RosCtiZmeny":
-                    Vypis(ros.RosCtiZmeny(Zmeny(cas)));
+                    Vypis(ros.RosCtiZmeny(Zmeny(Cas(a[0]))));
                     break;
                 case "Response2CasZmenyOd":
-                    Console.WriteLine(ros.Response2CasZmenyOd(ros.RosCtiZmeny(Zmeny(cas)).RosOdpoved.RosCtiZmenyDataResponse).ToString());
+                    Console.WriteLine(ros.Response2CasZmenyOd(ros.RosCtiZmeny(Zmeny(Cas(a[0]))).RosOdpoved.RosCtiZmenyDataResponse).ToString());
                     break;
                 case "Response2SeznamExistIco":
-                    Console.WriteLine(string.Join(", ", (object[])ros.Response2SeznamExistIco(ros.RosCtiZmeny(Zmeny(cas)).RosOdpoved.RosCtiZmenyDataResponse)));
+                    Console.WriteLine(string.Join(", ", ros.Response2SeznamExistIco(ros.RosCtiZmeny(Zmeny(Cas(a[0]))).RosOdpoved.RosCtiZmenyDataResponse)));
                     break;
                 case "RosVratZmenyZDatabaze":
-                    ros.RosVratZmenyZDatabaze(cas).WriteXml(Console.Out);
+                    ros.RosVratZmenyZDatabaze(Cas(a[0])).WriteXml(Console.Out);
+                    Console.WriteLine();
                     break;
                 case "RosNactiZmenenaIco":
-                    ros.RosNactiZmenenaIco(cas).WriteXml(Console.Out);
+                    ros.RosNactiZmenenaIco(Cas(a[0])).WriteXml(Console.Out);
+                    Console.WriteLine();
                     break;
                 case "IszrAsyncOdpovedZFronty":
                     Vypis(ros.IszrAsyncOdpovedZFronty(a[0]));
@@ -118,6 +119,7 @@ namespace Telvovio.SzrRos.Host {
                     break;
                 case "RosVratDataZDatabaze":
                     ros.RosVratDataZDatabaze(a.Select(i => (GInt32)int.Parse(i)).ToArray()).WriteXml(Console.Out);
+                    Console.WriteLine();
                     break;
                 case "RosKontrolaIcoVDb":
                     GDateTime casOdpovedi = GDateTime.Parse(null);
@@ -141,12 +143,12 @@ namespace Telvovio.SzrRos.Host {
                     ico = ros.Response2SeznamIco(ros.RosCtiPodleUdaju(PodleUdaju(a.Skip(1).ToArray())).RosOdpoved.RosCtiPodleUdajuDataResponse);
                     break;
                 case "RosCtiZmeny":
-                    ico = ros.Response2SeznamIco(ros.RosCtiZmeny(Zmeny(DateTime.Parse(a[1], CultureInfo.InvariantCulture))).RosOdpoved.RosCtiZmenyDataResponse);
+                    ico = ros.Response2SeznamIco(ros.RosCtiZmeny(Zmeny(Cas(a[1]))).RosOdpoved.RosCtiZmenyDataResponse);
                     break;
                 default:
                     return false;
             }
-            Console.WriteLine(string.Join(", ", (object[])ico));
+            Console.WriteLine(string.Join(", ", ico));
             return true;
         }
 
@@ -165,6 +167,10 @@ namespace Telvovio.SzrRos.Host {
                 data.AdresniMistoKodSpecified = true;
             }
             return new RosCtiPodleUdajuType { Zadost = new RosCtiPodleUdajuTypeZadost { RosCtiPodleUdajuData = data } };
+        }
+
+        private static GDateTime Cas(string text) {
+            return DateTime.Parse(text, CultureInfo.InvariantCulture);
         }
 
         private static RosCtiZmenyType Zmeny(GDateTime cas) {
