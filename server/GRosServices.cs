@@ -238,10 +238,11 @@ namespace Telvovio.SzrRos.Server {
         private GRosDataSet UlozOsoby(OdpovedInfoType odpovedInfo, ZadostInfoType zadostInfo, object[] osoby) {
             GInt32[] seznamIco = SeznamIco(osoby);
             GRosDataSet ds = new GRosDataSet();
+            GRosMapovani mapovani = new GRosMapovani(ds, odpovedInfo.CasOdpovedi, zadostInfo, Uzivatel(ds, zadostInfo));
             using (NpgsqlConnection conn = Pripoj()) {
                 foreach (OsobaHrStavResponseAbstract2Type osoba in (osoby ?? new object[0]).OfType<OsobaHrStavResponseAbstract2Type>()) {
                     object idZmeny = Prikaz(conn, "SELECT max(id_zmeny) FROM szrszos WHERE ico = @p0", int.Parse(osoba.Ico)).ExecuteScalar();
-                    new GRosMapovani(ds, odpovedInfo.CasOdpovedi, zadostInfo, Uzivatel(ds, zadostInfo)).Pridej(osoba, GDecimal.Parse(idZmeny));
+                    mapovani.Pridej(osoba, GDecimal.Parse(idZmeny));
                 }
                 UlozDoDatabaze(conn, ds, seznamIco.Select(i => i.BaseValue).ToArray());
             }
