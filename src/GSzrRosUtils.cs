@@ -60,14 +60,6 @@ namespace Telvovio.SzrRos.Interface {
 
             var formattedMessage = new StringBuilder();
 
-            formattedMessage.Append("AIS: " + info.Ais + " ");
-            if (info.AisSpecified) {
-                formattedMessage.Append("AIS Specified: " + info.AisSpecified + " ");
-            }
-            if (!string.IsNullOrEmpty(info.Subjekt)) {
-                formattedMessage.Append("Subjekt: " + info.Subjekt + " ");
-            }
-
             formattedMessage.Append(FormatZadostInfo(info));
 
             return formattedMessage.ToString();
@@ -393,7 +385,7 @@ namespace Telvovio.SzrRos.Interface {
             var formattedMessage = new StringBuilder();
 
             foreach (var organ in statutarniOrgany) {
-                formattedMessage.AppendLine($"  Typ: {organ.GetType().Name}, Stav: {organ.stavSpecified}");
+                formattedMessage.AppendLine($"  Typ: {organ.GetType().Name}, Stav: {(organ.stavSpecified ? organ.stav.ToString() : string.Empty)}");
             }
 
             return formattedMessage.ToString();
