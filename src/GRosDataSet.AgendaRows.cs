@@ -24,10 +24,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsosf.agendaColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsosf.agendaColumn] = newValue;
                         }
                     }
                 }
@@ -62,10 +62,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        int new0 = value.BaseValue;
+                        int newValue = value.BaseValue;
                         if (((current.GetType() != typeof(int)) 
-                                    || (new0 != ((int)(current))))) {
-                            this[this.tableSzrsoag.icoColumn] = new0;
+                                    || (newValue != ((int)(current))))) {
+                            this[this.tableSzrsoag.icoColumn] = newValue;
                         }
                     }
                 }
@@ -85,10 +85,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsoag.kod_agendyColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsoag.kod_agendyColumn] = newValue;
                         }
                     }
                 }
@@ -108,10 +108,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsoag.kod_ovmColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsoag.kod_ovmColumn] = newValue;
                         }
                     }
                 }
@@ -131,10 +131,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsoag.nazev_osobyColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsoag.nazev_osobyColumn] = newValue;
                         }
                     }
                 }
@@ -154,10 +154,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        short new0 = value.BaseValue;
+                        short newValue = value.BaseValue;
                         if (((current.GetType() != typeof(short)) 
-                                    || (new0 != ((short)(current))))) {
-                            this[this.tableSzrsoag.stav_nazev_osobyColumn] = new0;
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableSzrsoag.stav_nazev_osobyColumn] = newValue;
                         }
                     }
                 }
@@ -177,10 +177,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        System.DateTime new0 = value.BaseValue;
+                        System.DateTime newValue = value.BaseValue;
                         if (((current.GetType() != typeof(System.DateTime)) 
-                                    || (new0 != ((System.DateTime)(current))))) {
-                            this[this.tableSzrsoag.dat_vzniku_opravnColumn] = new0;
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableSzrsoag.dat_vzniku_opravnColumn] = newValue;
                         }
                     }
                 }
@@ -200,10 +200,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        short new0 = value.BaseValue;
+                        short newValue = value.BaseValue;
                         if (((current.GetType() != typeof(short)) 
-                                    || (new0 != ((short)(current))))) {
-                            this[this.tableSzrsoag.stav_dat_vzn_oprColumn] = new0;
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableSzrsoag.stav_dat_vzn_oprColumn] = newValue;
                         }
                     }
                 }
@@ -223,10 +223,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        System.DateTime new0 = value.BaseValue;
+                        System.DateTime newValue = value.BaseValue;
                         if (((current.GetType() != typeof(System.DateTime)) 
-                                    || (new0 != ((System.DateTime)(current))))) {
-                            this[this.tableSzrsoag.dat_zaniku_opravnColumn] = new0;
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableSzrsoag.dat_zaniku_opravnColumn] = newValue;
                         }
                     }
                 }
@@ -246,10 +246,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        short new0 = value.BaseValue;
+                        short newValue = value.BaseValue;
                         if (((current.GetType() != typeof(short)) 
-                                    || (new0 != ((short)(current))))) {
-                            this[this.tableSzrsoag.stav_dat_zan_oprColumn] = new0;
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableSzrsoag.stav_dat_zan_oprColumn] = newValue;
                         }
                     }
                 }
@@ -269,10 +269,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        int new0 = value.BaseValue;
+                        int newValue = value.BaseValue;
                         if (((current.GetType() != typeof(int)) 
-                                    || (new0 != ((int)(current))))) {
-                            this[this.tableSzrsoag.adresni_misto_kodColumn] = new0;
+                                    || (newValue != ((int)(current))))) {
+                            this[this.tableSzrsoag.adresni_misto_kodColumn] = newValue;
                         }
                     }
                 }
@@ -292,10 +292,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsoag.adresa_textemColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsoag.adresa_textemColumn] = newValue;
                         }
                     }
                 }
@@ -315,10 +315,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        short new0 = value.BaseValue;
+                        short newValue = value.BaseValue;
                         if (((current.GetType() != typeof(short)) 
-                                    || (new0 != ((short)(current))))) {
-                            this[this.tableSzrsoag.aktivitaColumn] = new0;
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableSzrsoag.aktivitaColumn] = newValue;
                         }
                     }
                 }
@@ -338,10 +338,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        System.DateTime new0 = value.BaseValue;
+                        System.DateTime newValue = value.BaseValue;
                         if (((current.GetType() != typeof(System.DateTime)) 
-                                    || (new0 != ((System.DateTime)(current))))) {
-                            this[this.tableSzrsoag.dat_zmenaColumn] = new0;
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableSzrsoag.dat_zmenaColumn] = newValue;
                         }
                     }
                 }
@@ -361,10 +361,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsoag.zmenu_provColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsoag.zmenu_provColumn] = newValue;
                         }
                     }
                 }
@@ -384,10 +384,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        System.DateTime new0 = value.BaseValue;
+                        System.DateTime newValue = value.BaseValue;
                         if (((current.GetType() != typeof(System.DateTime)) 
-                                    || (new0 != ((System.DateTime)(current))))) {
-                            this[this.tableSzrsoag.cas_odpovediColumn] = new0;
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableSzrsoag.cas_odpovediColumn] = newValue;
                         }
                     }
                 }
@@ -407,10 +407,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        short new0 = value.BaseValue;
+                        short newValue = value.BaseValue;
                         if (((current.GetType() != typeof(short)) 
-                                    || (new0 != ((short)(current))))) {
-                            this[this.tableSzrsoag.stav_adresaColumn] = new0;
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableSzrsoag.stav_adresaColumn] = newValue;
                         }
                     }
                 }
@@ -445,10 +445,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        int new0 = value.BaseValue;
+                        int newValue = value.BaseValue;
                         if (((current.GetType() != typeof(int)) 
-                                    || (new0 != ((int)(current))))) {
-                            this[this.tableSzrsdas.icoColumn] = new0;
+                                    || (newValue != ((int)(current))))) {
+                            this[this.tableSzrsdas.icoColumn] = newValue;
                         }
                     }
                 }
@@ -468,10 +468,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsdas.id_dsColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsdas.id_dsColumn] = newValue;
                         }
                     }
                 }
@@ -491,10 +491,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        int new0 = value.BaseValue;
+                        int newValue = value.BaseValue;
                         if (((current.GetType() != typeof(int)) 
-                                    || (new0 != ((int)(current))))) {
-                            this[this.tableSzrsdas.typ_dat_schrankyColumn] = new0;
+                                    || (newValue != ((int)(current))))) {
+                            this[this.tableSzrsdas.typ_dat_schrankyColumn] = newValue;
                         }
                     }
                 }
@@ -514,10 +514,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        short new0 = value.BaseValue;
+                        short newValue = value.BaseValue;
                         if (((current.GetType() != typeof(short)) 
-                                    || (new0 != ((short)(current))))) {
-                            this[this.tableSzrsdas.dat_schr_stavColumn] = new0;
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableSzrsdas.dat_schr_stavColumn] = newValue;
                         }
                     }
                 }
@@ -537,10 +537,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        System.DateTime new0 = value.BaseValue;
+                        System.DateTime newValue = value.BaseValue;
                         if (((current.GetType() != typeof(System.DateTime)) 
-                                    || (new0 != ((System.DateTime)(current))))) {
-                            this[this.tableSzrsdas.cas_odpovediColumn] = new0;
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableSzrsdas.cas_odpovediColumn] = newValue;
                         }
                     }
                 }
@@ -560,10 +560,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        short new0 = value.BaseValue;
+                        short newValue = value.BaseValue;
                         if (((current.GetType() != typeof(short)) 
-                                    || (new0 != ((short)(current))))) {
-                            this[this.tableSzrsdas.aktivitaColumn] = new0;
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableSzrsdas.aktivitaColumn] = newValue;
                         }
                     }
                 }
@@ -583,10 +583,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        System.DateTime new0 = value.BaseValue;
+                        System.DateTime newValue = value.BaseValue;
                         if (((current.GetType() != typeof(System.DateTime)) 
-                                    || (new0 != ((System.DateTime)(current))))) {
-                            this[this.tableSzrsdas.dat_zmenaColumn] = new0;
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableSzrsdas.dat_zmenaColumn] = newValue;
                         }
                     }
                 }
@@ -606,10 +606,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsdas.zmenu_provColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsdas.zmenu_provColumn] = newValue;
                         }
                     }
                 }
@@ -644,10 +644,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        int new0 = value.BaseValue;
+                        int newValue = value.BaseValue;
                         if (((current.GetType() != typeof(int)) 
-                                    || (new0 != ((int)(current))))) {
-                            this[this.tableSzrsosa.icoColumn] = new0;
+                                    || (newValue != ((int)(current))))) {
+                            this[this.tableSzrsosa.icoColumn] = newValue;
                         }
                     }
                 }
@@ -667,10 +667,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsosa.aifoColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsosa.aifoColumn] = newValue;
                         }
                     }
                 }
@@ -690,10 +690,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        short new0 = value.BaseValue;
+                        short newValue = value.BaseValue;
                         if (((current.GetType() != typeof(short)) 
-                                    || (new0 != ((short)(current))))) {
-                            this[this.tableSzrsosa.fo_stavColumn] = new0;
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableSzrsosa.fo_stavColumn] = newValue;
                         }
                     }
                 }
@@ -713,10 +713,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        System.DateTime new0 = value.BaseValue;
+                        System.DateTime newValue = value.BaseValue;
                         if (((current.GetType() != typeof(System.DateTime)) 
-                                    || (new0 != ((System.DateTime)(current))))) {
-                            this[this.tableSzrsosa.cas_odpovediColumn] = new0;
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableSzrsosa.cas_odpovediColumn] = newValue;
                         }
                     }
                 }
@@ -736,10 +736,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        short new0 = value.BaseValue;
+                        short newValue = value.BaseValue;
                         if (((current.GetType() != typeof(short)) 
-                                    || (new0 != ((short)(current))))) {
-                            this[this.tableSzrsosa.aktivitaColumn] = new0;
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableSzrsosa.aktivitaColumn] = newValue;
                         }
                     }
                 }
@@ -759,10 +759,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        System.DateTime new0 = value.BaseValue;
+                        System.DateTime newValue = value.BaseValue;
                         if (((current.GetType() != typeof(System.DateTime)) 
-                                    || (new0 != ((System.DateTime)(current))))) {
-                            this[this.tableSzrsosa.dat_zmenaColumn] = new0;
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableSzrsosa.dat_zmenaColumn] = newValue;
                         }
                     }
                 }
@@ -782,10 +782,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsosa.zmenu_provColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsosa.zmenu_provColumn] = newValue;
                         }
                     }
                 }
@@ -805,10 +805,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsosa.ovmColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsosa.ovmColumn] = newValue;
                         }
                     }
                 }
@@ -828,10 +828,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        int new0 = value.BaseValue;
+                        int newValue = value.BaseValue;
                         if (((current.GetType() != typeof(int)) 
-                                    || (new0 != ((int)(current))))) {
-                            this[this.tableSzrsosa.aisColumn] = new0;
+                                    || (newValue != ((int)(current))))) {
+                            this[this.tableSzrsosa.aisColumn] = newValue;
                         }
                     }
                 }
@@ -851,10 +851,10 @@ namespace Telvovio.SzrRos.Interface {
                         }
                     }
                     else {
-                        string new0 = value.BaseValue;
+                        string newValue = value.BaseValue;
                         if (((current.GetType() != typeof(string)) 
-                                    || (new0 != ((string)(current))))) {
-                            this[this.tableSzrsosa.agendaColumn] = new0;
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableSzrsosa.agendaColumn] = newValue;
                         }
                     }
                 }

@@ -26,7 +26,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsoso.zmenu_provColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -68,7 +68,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrszos.icoColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -95,7 +95,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrszos.id_zmenyColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -122,7 +122,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrszos.cas_zmenyColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -149,7 +149,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrszos.typ_zmenyColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -176,7 +176,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrszos.dat_zmenaColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -203,7 +203,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrszos.zmenu_provColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -244,7 +244,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsost.icoColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -271,7 +271,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsost.fo_textemColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -298,7 +298,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsost.fo_textem_stavColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -325,7 +325,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsost.adresni_misto_kodColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -352,7 +352,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsost.adresa_textemColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -379,7 +379,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsost.cas_odpovediColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -406,7 +406,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsost.aktivitaColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -433,7 +433,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsost.dat_zmenaColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -460,7 +460,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsost.zmenu_provColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -501,7 +501,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprs.kod_pravniho_stavuColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -528,7 +528,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprs.nazev_prav_stavuColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -555,7 +555,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprs.cas_odpovediColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -582,7 +582,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprs.aktivitaColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -609,7 +609,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprs.dat_zmenaColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -636,7 +636,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprs.zmenu_provColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -677,7 +677,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprf.kod_pravni_formyColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -704,7 +704,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprf.nazev_prav_formyColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -731,7 +731,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprf.cas_odpovediColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -758,7 +758,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprf.aktivitaColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -785,7 +785,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprf.dat_zmenaColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -812,7 +812,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprf.zmenu_provColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -839,7 +839,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrsprf.typ_orgColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -880,7 +880,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrspro.icpColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -907,7 +907,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrspro.icoColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -934,7 +934,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrspro.dat_zahaj_cinnostiColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -961,7 +961,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrspro.stav_dat_zah_cinColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
@@ -988,7 +988,7 @@ namespace Telvovio.SzrRos.Interface {
                 set {
                     object objValue = this[this.tableSzrspro.dat_ukonc_cinnostiColumn];
                     if ((((value == null) 
-                                || (value.IsNull != false))))
+                                || value.IsNull)))
                     {
                         if ((objValue != global::System.DBNull.Value))
                         {
