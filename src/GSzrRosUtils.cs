@@ -58,11 +58,7 @@ namespace Telvovio.SzrRos.Interface {
                 return string.Empty;
             }
 
-            var formattedMessage = new StringBuilder();
-
-            formattedMessage.Append(FormatZadostInfo(info));
-
-            return formattedMessage.ToString();
+            return FormatZadostInfo(info);
         }
 
         public static string FormatZadostInfo(ZadostInfoType info) {
